@@ -96,7 +96,7 @@ public static class Commands
 
     static void Call(GameObject go, string method, string[] args)
     {
-        foreach (object target in go.GetComponentsInChildren<Component>(true).Where(c => c.gameObject == go).Cast<object>().Append(go))
+        foreach (object target in go.GetComponentsInChildren<Component>(true).Cast<object>().Prepend(go))
         {
             for (Type t = target.GetType(); t != null; t = t.BaseType)
             {

@@ -110,6 +110,8 @@ public class FightUIManager : MonoBehaviour
     public void OpenReward()
     {
         IsBossSpawn = false;
+        // The next stage has its own clear count.
+        KillSlider.maxValue = StageManager.current.GetClearCount();
     }
     // Update is called once per frame
     void Update()

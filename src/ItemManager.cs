@@ -371,6 +371,7 @@ public class ItemManager : MonoBehaviour
         // Sell clears the slot without adding stars.
         InvenSlotList[selectSlot].Setitem(-1);
         selectSlot = -1;
+        SaveItemList();
         SoundManager.current.SounPlay(10);
     }
 
