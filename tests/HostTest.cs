@@ -14,6 +14,7 @@ using Xunit;
 public abstract class HostTest : IDisposable
 {
     readonly string prefs = Path.Combine(Path.GetTempPath(), "test-prefs-" + Guid.NewGuid() + ".json");
+    protected string Prefs { get { return prefs; } }
 
     protected HostTest()
     {
