@@ -71,7 +71,7 @@ public static class Commands
                 default: Console.WriteLine("unknown command; " + Help); return true;
             }
         }
-        catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException || e is FormatException || e is MissingMethodException)
+        catch (Exception e)
         {
             Console.WriteLine(e.Message);
             return true;

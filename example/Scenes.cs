@@ -93,7 +93,7 @@ public static class Scenes
     {
         Managers();
         trophy = Trophy();
-        offline = Obj("Offline");
+        offline = Text("Offline", null, "server offline").gameObject;
 
         LobbyAnalyticsManager analytics = Add<LobbyAnalyticsManager>("Analytics");
         Set(analytics, "GetTrophyWin", trophy);

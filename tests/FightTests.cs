@@ -128,6 +128,7 @@ public class FightTests : HostTest
         Load("main");
         Assert.Equal("STAGE 1-0", Text("StageTitle"));
         Assert.Equal("20Kills left", Text("KillsLeft"));
+        Assert.Equal("7/7", Text("Hp"));
         Wait(8f);
         Assert.InRange(EngineHost.Objects.Count(o => o.name == "Slug(Clone)"), 1, 3);
 
