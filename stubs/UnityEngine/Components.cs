@@ -12,8 +12,6 @@ namespace UnityEngine
 
     public class Material : Object
     {
-        public Material() { }
-        public Material(Material source) { name = source == null ? null : source.name; }
         public Vector2 mainTextureOffset;
         public void SetTextureOffset(string property, Vector2 offset) { mainTextureOffset = offset; }
     }
@@ -40,7 +38,6 @@ namespace UnityEngine
         public void SetBool(string name, bool value) { values[name] = value; }
         public bool GetBool(string name) { return values.TryGetValue(name, out object v) && (bool)v; }
         public void SetInteger(string name, int value) { values[name] = value; }
-        public int GetInteger(string name) { return values.TryGetValue(name, out object v) ? (int)v : 0; }
         public void SetTrigger(string name) { lastTrigger = name; }
     }
 
@@ -48,16 +45,13 @@ namespace UnityEngine
     {
         public int playCount;
         public void Play() { playCount++; }
-        public void Stop() { }
     }
 
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
         public float volume = 1f;
-        public bool isPlaying;
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
+        public void Play() { }
     }
 
     public class Camera : Behaviour
@@ -79,7 +73,6 @@ namespace UnityEngine.Events
         readonly List<UnityAction> calls = new List<UnityAction>();
         public void AddListener(UnityAction call) { calls.Add(call); }
         public void RemoveListener(UnityAction call) { calls.Remove(call); }
-        public void RemoveAllListeners() { calls.Clear(); }
         public void Invoke() { foreach (UnityAction call in calls.ToArray()) call(); }
     }
 }
@@ -125,18 +118,17 @@ namespace UnityEngine.UI
     {
         [SerializeField] float m_Value;
         [SerializeField] float m_MaxValue = 1f;
-        public float minValue;
 
         public float maxValue
         {
             get { return m_MaxValue; }
             set { m_MaxValue = value; this.value = m_Value; }
         }
-        /// <summary>Kept within minValue..maxValue.</summary>
+        /// <summary>Kept within 0..maxValue.</summary>
         public float value
         {
             get { return m_Value; }
-            set { m_Value = Math.Clamp(value, minValue, Math.Max(minValue, m_MaxValue)); }
+            set { m_Value = Math.Clamp(value, 0f, Math.Max(0f, m_MaxValue)); }
         }
     }
 

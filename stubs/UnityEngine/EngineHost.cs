@@ -286,18 +286,11 @@ namespace UnityEngine
             m.invokes.Add(new Invocation { method = method, due = Time.time + time, repeat = repeat });
         }
 
-        internal static Coroutine StartCoroutine(MonoBehaviour m, string method, object arg)
+        internal static Coroutine StartCoroutine(MonoBehaviour m, string method)
         {
             MethodInfo mi = FindMethod(m.GetType(), method);
             if (mi == null) { Debug.LogError("Coroutine '" + method + "' couldn't be started"); return null; }
-            IEnumerator routine = (IEnumerator)mi.Invoke(m, mi.GetParameters().Length == 0 ? null : new[] { arg });
-            Coroutine co = StartCoroutine(m, routine, method);
-            return co;
-        }
-
-        internal static Coroutine StartCoroutine(MonoBehaviour m, IEnumerator routine, string name)
-        {
-            Coroutine co = new Coroutine { owner = m, routine = routine, name = name };
+            Coroutine co = new Coroutine { owner = m, routine = (IEnumerator)mi.Invoke(m, null), name = method };
             m.coroutines.Add(co);
             Step(co);
             return co;

@@ -81,7 +81,6 @@ namespace UnityEngine
             return null;
         }
         public T GetComponentInChildren<T>() { return transform.GetComponentInChildren<T>(); }
-        public T GetComponentInParent<T>() { return transform.GetComponentInParent<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return transform.GetComponentsInChildren<T>(includeInactive); }
 
         public void SendMessage(string methodName, object value)
@@ -104,7 +103,6 @@ namespace UnityEngine
         public string tag { get { return gameObjectRef.tag; } set { gameObjectRef.tag = value; } }
 
         public T GetComponent<T>() { return gameObjectRef.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return gameObjectRef.GetComponent(type); }
         public T GetComponentInChildren<T>() { return Find<T>(transform, false, false); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
@@ -168,11 +166,8 @@ namespace UnityEngine
         }
         public void CancelInvoke() { invokes.Clear(); }
         public void CancelInvoke(string methodName) { invokes.RemoveAll(i => i.method == methodName); }
-        public bool IsInvoking(string methodName) { return invokes.Exists(i => i.method == methodName); }
 
-        public Coroutine StartCoroutine(string methodName) { return EngineHost.StartCoroutine(this, methodName, null); }
-        public Coroutine StartCoroutine(string methodName, object value) { return EngineHost.StartCoroutine(this, methodName, value); }
-        public Coroutine StartCoroutine(IEnumerator routine) { return EngineHost.StartCoroutine(this, routine, null); }
+        public Coroutine StartCoroutine(string methodName) { return EngineHost.StartCoroutine(this, methodName); }
         public void StopCoroutine(string methodName)
         {
             foreach (Coroutine c in coroutines) if (c.name == methodName) c.stopped = true;
@@ -183,8 +178,6 @@ namespace UnityEngine
             foreach (Coroutine c in coroutines) c.stopped = true;
             coroutines.Clear();
         }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 
     public class YieldInstruction { }
@@ -204,7 +197,7 @@ namespace UnityEngine
         internal bool stopped;
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal readonly List<Transform> children = new List<Transform>();
         Transform parentValue;
@@ -238,8 +231,6 @@ namespace UnityEngine
 
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
-        public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
-        public Transform root { get { return parentValue == null ? this : parentValue.root; } }
 
         public Vector3 lossyScale
         {
@@ -256,8 +247,6 @@ namespace UnityEngine
             set { localRotation = parentValue == null ? value : Quaternion.Inverse(parentValue.rotation) * value; }
         }
         public Vector3 right { get { return rotation * Vector3.right; } }
-        public Vector3 up { get { return rotation * Vector3.up; } }
-        public Vector3 forward { get { return rotation * Vector3.forward; } }
 
         public Vector3 TransformPoint(Vector3 v) { return position + rotation * Vector3.Scale(lossyScale, v); }
         public Vector3 InverseTransformPoint(Vector3 v)
