@@ -8,7 +8,6 @@ using static Build;
 public static class Scenes
 {
     static GameObject offline;
-    static GetTrophyWindow trophy;
 
     /// <summary>Starts the engine stand-in with prefs in the given file and registers scenes and prefabs.</summary>
     public static void Setup(string prefsPath)
@@ -92,7 +91,7 @@ public static class Scenes
     static void Lobby()
     {
         Managers();
-        trophy = Trophy();
+        GetTrophyWindow trophy = Trophy();
         offline = Text("Offline", null, "server offline").gameObject;
 
         LobbyAnalyticsManager analytics = Add<LobbyAnalyticsManager>("Analytics");
@@ -178,7 +177,7 @@ public static class Scenes
         Add<ChangeCoin>("Exchange", null, false);
         Relics();
         Quests();
-        Options(false);
+        Options();
 
         UnityAd ad = Add<UnityAd>("Ad");
         Set(ad, "AdsBtn", Obj("AdsBtn", ad.gameObject));
@@ -257,7 +256,7 @@ public static class Scenes
         return null;
     }
 
-    static void Options(bool fight)
+    static void Options()
     {
         GameObject option = Obj("Option", null, false);
         option.AddComponent<OptionWindow>();
@@ -409,7 +408,7 @@ public static class Scenes
         Set(ui, "AnalysticManager", analytics);
         Set(ui, "result", result);
 
-        Options(true);
+        Options();
         TutorialWin tutorial = Add<TutorialWin>("Tutorial");
         Set(tutorial, "ClickBtn", Many(5, i => Add<Button>("TutorialBtn" + i, tutorial.gameObject)));
         Set(tutorial, "Target", Obj("TutorialPointer", tutorial.gameObject).transform);
