@@ -417,11 +417,7 @@ public class FightTests : HostTest
     public void DeathSendsTheAnalyticsEventWithItsValues()
     {
         Load("main");
-        StringWriter output = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(output);
-        try { Run("call MainAnalytics DieEvent"); }
-        finally { Console.SetOut(console); }
-        Assert.Contains("[analytics] PlayerDie StageLevel=0 PlayTime=0 SkinNum=0", output.ToString());
+        string sent = Captured(() => Run("call MainAnalytics DieEvent"));
+        Assert.Contains("[analytics] PlayerDie StageLevel=0 PlayTime=0 SkinNum=0", sent);
     }
 }

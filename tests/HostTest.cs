@@ -55,6 +55,17 @@ public abstract class HostTest : IDisposable
         throw new MissingFieldException(name);
     }
 
+    /// <summary>What the action printed.</summary>
+    protected static string Captured(Action action)
+    {
+        StringWriter output = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(output);
+        try { action(); }
+        finally { Console.SetOut(console); }
+        return output.ToString();
+    }
+
     /// <summary>Runs frames until the condition holds or the game time runs out.</summary>
     protected static bool WaitFor(Func<bool> condition, float seconds = 10f)
     {

@@ -9,16 +9,6 @@ public class LobbyTests : HostTest
 {
     static void Flow(int flow) { PlayerPrefs.SetInt("Stf", flow); }
 
-    static string Captured(Action action)
-    {
-        StringWriter output = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(output);
-        try { action(); }
-        finally { Console.SetOut(console); }
-        return output.ToString();
-    }
-
     [Theory]
     [InlineData(0, "Story1", 0)]
     [InlineData(5, "Story1", 50)]
