@@ -146,7 +146,7 @@ public static class Commands
 
     static IEnumerable<Text> Visible()
     {
-        return EngineHost.Objects.Where(o => o.activeInHierarchy).SelectMany(o => o.GetComponentsInChildren<Text>().Where(t => t.gameObject == o));
+        return EngineHost.Objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<Text>()).Where(t => t != null);
     }
 
     static string Line(Text t) { return t.gameObject.name + ": " + t.text.Replace("\n", " / "); }

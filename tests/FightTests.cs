@@ -124,7 +124,7 @@ public class FightTests : HostTest
     [Fact]
     public void StageClearBringsTheBossAndItsDeathOpensTheNextStage()
     {
-        Data_SetStoryFlow(3);
+        Flow(3);
         Load("main");
         Assert.Equal("STAGE 1-0", Text("StageTitle"));
         Assert.Equal("20Kills left", Text("KillsLeft"));
@@ -149,8 +149,6 @@ public class FightTests : HostTest
         Assert.Equal(4, Data.GetStoryFlow());
         Assert.True(Active("LoadingStory"));
     }
-
-    static void Data_SetStoryFlow(int flow) { PlayerPrefs.SetInt("Stf", flow); }
 
     [Fact]
     public void HitsOnMonstersCritAndOnThePlayerAreDodgedOrArmoured()
@@ -265,7 +263,7 @@ public class FightTests : HostTest
         for (int i = 0; i < 10; i++)
         {
             Health h = UnityEngine.Object.Instantiate(slug.gameObject).GetComponent<Health>();
-            Set(h, "Hp", 0f);
+            Build.Set(h, "Hp", 0f);
             UnityEngine.Object.Destroy(h.gameObject);
             Commands.Frames(1);
         }
@@ -274,8 +272,6 @@ public class FightTests : HostTest
         // Heal value 1 + 15 % of max HP 40 = 7 sets the size of every pickup but a gem.
         Assert.All(drops.Where(o => o.name != "Gem(Clone)"), o => Assert.Equal(0.77f, o.transform.localScale.x, 3));
     }
-
-    static void Set(object target, string field, object value) { Build.Set(target, field, value); }
 
     [Fact]
     public void BagMerchantAndEquipment()
@@ -387,7 +383,7 @@ public class FightTests : HostTest
     [Fact]
     public void TutorialRunsItsStepsAndItsBossReturnsToTheStory()
     {
-        Data_SetStage(1000);
+        PlayerPrefs.SetInt("SNNUM", 1000);
         Load("main");
         Assert.Equal("TUTORIAL", Text("StageTitle"));
         Assert.Equal("Let’s try to move right", Text("MsgText"));
@@ -410,8 +406,6 @@ public class FightTests : HostTest
         Run("call LoadingStory StartGame");
         Assert.Equal("Story1", EngineHost.SceneName);
     }
-
-    static void Data_SetStage(int stage) { PlayerPrefs.SetInt("SNNUM", stage); }
 
     [Fact]
     public void DeathSendsTheAnalyticsEventWithItsValues()

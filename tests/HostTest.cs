@@ -43,6 +43,7 @@ public abstract class HostTest : IDisposable
         return false;
     }
     protected static bool Active(string name) { return Find(name).activeInHierarchy; }
+    protected static void Flow(int flow) { PlayerPrefs.SetInt("Stf", flow); }
     protected static PlayDataManager Data { get { return PlayDataManager.current; } }
 
     protected static object Field(object target, string name)

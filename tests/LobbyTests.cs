@@ -7,8 +7,6 @@ using Xunit;
 
 public class LobbyTests : HostTest
 {
-    static void Flow(int flow) { PlayerPrefs.SetInt("Stf", flow); }
-
     [Theory]
     [InlineData(0, "Story1", 0)]
     [InlineData(5, "Story1", 50)]

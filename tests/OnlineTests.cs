@@ -20,7 +20,7 @@ public class OnlineTests : HostTest
     public OnlineTests()
     {
         server = Serve(1);
-        PlayerPrefs.SetInt("Stf", 3);
+        Flow(3);
     }
 
     static RankServer Serve(short version)
