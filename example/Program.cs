@@ -85,11 +85,13 @@ public static class Commands
         return name.Equals("space", StringComparison.OrdinalIgnoreCase) ? KeyCode.Space : Enum.Parse<KeyCode>(name, true);
     }
 
-    /// <summary>The named object, an active one first; "(Clone)" may be left out.</summary>
+    /// <summary>The named object, an active one first; "(Clone)" may be left out; NAME#N is the Nth active one, as `list` shows them.</summary>
     public static GameObject Find(string name)
     {
+        int mark = name.LastIndexOf('#'), nth = mark > 0 ? int.Parse(name.Substring(mark + 1)) : 1;
+        if (mark > 0) name = name.Substring(0, mark);
         IEnumerable<GameObject> named = EngineHost.Objects.Where(o => o.name == name || o.name == name + "(Clone)");
-        GameObject found = named.FirstOrDefault(o => o.activeInHierarchy) ?? named.FirstOrDefault();
+        GameObject found = named.Where(o => o.activeInHierarchy).ElementAtOrDefault(nth - 1) ?? (mark > 0 ? null : named.FirstOrDefault());
         if (found == null) throw new ArgumentException("no object " + name);
         return found;
     }

@@ -336,7 +336,6 @@ public static class Scenes
         p.AddComponent<BoxCollider2D>();
         Health health = p.AddComponent<Health>();
         Set(health, "HpBar", Image("PlayerHpBar", p));
-        Set(health, "BodyDamage", 0f);
         Set(health, "Imagerender", new[] { p.AddComponent<SpriteRenderer>() });
         Set(player, "ParWeapon", Obj("Weapons", p).transform);
         Set(player, "Effect", Prefabs.Effect);

@@ -179,6 +179,10 @@ public class FightTests : HostTest
             Run("touch Hit Straight");
             Assert.Equal(19f, Hp(slug));
         }
+        // The player's body hits with the script's body damage.
+        slug.SetHp(20);
+        Run("touch Hit Player");
+        Assert.Equal(19f, Hp(slug));
 
         // Armour: PROTECT 100 (+2 from the lobby items) takes a hit x 100/202.
         Data.SetEquipItem(new ItemStateData { PROTECT = 100 });
@@ -311,13 +315,14 @@ public class FightTests : HostTest
         Assert.Equal(4, Find("ShopList").transform.childCount);
         Run("call ShopItem OnItemClick", "call Items BuyItemClick");
         Assert.Equal("Not enough Stars", Text("MsgText"));
-        Data.AddStar(100);
-        ShopItemBtn first = Get<ShopItemBtn>("ShopItem");
-        int price = int.Parse(first.ItemPrice.text);
-        Run("call ShopItem OnItemClick", "call Items BuyItemClick");
-        Assert.Equal(100 - price, Data.GetStar());
+        Data.AddStar(200);
+        int first = int.Parse(Get<ShopItemBtn>("ShopItem").ItemPrice.text), third = int.Parse(Get<ShopItemBtn>("ShopItem#3").ItemPrice.text);
+        Run("call ShopItem OnItemClick", "call Items BuyItemClick", "call ShopItem#3 OnItemClick", "call Items BuyItemClick");
+        Assert.Equal(200 - first - third, Data.GetStar());
         Assert.False(Get<UnityEngine.UI.Button>("ShopItem").interactable);
-        Assert.False(Get<InvenSlot>("Slot0").IsEmpty());
+        Assert.False(Get<UnityEngine.UI.Button>("ShopItem#3").interactable);
+        Assert.True(Get<UnityEngine.UI.Button>("ShopItem#2").interactable);
+        Assert.False(Get<InvenSlot>("Slot0").IsEmpty() || Get<InvenSlot>("Slot1").IsEmpty());
 
         for (int i = 1; i < 17; i++) Get<InvenSlot>("Slot" + i).Setitem(2);
         Run("call Items GetItem 3");
