@@ -62,6 +62,7 @@ public class CNetworkManager : MonoBehaviour
                 {
                     GetComponent<CRankTitle>().on_Disconnected();
                     received_msg += "disconnected\n";
+                    Destroy(gameserver);
                     Awake();
                 }
                 break;

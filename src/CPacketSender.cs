@@ -164,7 +164,7 @@ public static class CPacketSender {
 		msg = msg.Replace("boji", "*");
 		msg = msg.Replace("jaji", "*");
 		msg = msg.Replace("jot", "*");
-		msg = msg.Replace("ero", "*");
+		msg = System.Text.RegularExpressions.Regex.Replace(msg, @"\bero\b", "*");
 		msg = msg.Replace("porno", "*");
 		msg = msg.Replace("씹물", "*");
 		msg = msg.Replace("블로우잡", "*");

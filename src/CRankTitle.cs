@@ -157,8 +157,9 @@ public class CRankTitle : MonoBehaviour
 
                     LobbyRankWindow.current.RecvSaveCode(check);
 
-                    // Local save data is wiped after any save reply, whatever the check value.
-                    SecurityPlayerPrefs.DeleteAll();
+                    // Code 0 means the save failed, so local save data is only wiped after a real code.
+                    if (check != 0)
+                        SecurityPlayerPrefs.DeleteAll();
                 }
                 break;
 

@@ -7356,10 +7356,8 @@ public class LanguageMgr : MonoBehaviour {
             case 663: {
                 return "条件:最大コンボ 1000";
             }
-            // This condition text contains a Korean unit character, so JapanFont also has to cover
-            // that glyph for it to show.
             case 664: {
-                return "条件:プレイ時間 10분";
+                return "条件:プレイ時間 10分";
             }
             case 665: {
                 return "条件:プレイ時間 1時間";

@@ -51,7 +51,7 @@ public class Player : MonoBehaviour
         }
 
         // Only the first two entries fit the skill array. Slot 0 starts active and slot 1 hidden.
-        for (int i = 0; i < weaponArray.Length; i++)
+        for (int i = 0; i < weaponArray.Length && i < palyerSkill.Length; i++)
         {
             if(weaponArray[i] != null)
             {

@@ -68,6 +68,7 @@ public class RankSendWindow : MonoBehaviour {
 			}
 			NameRecvCheck = true;
 			if (OfflineCheck.activeSelf) {
+				NameRecvCheck = false;
 				FailedScoreText.text = LanguageMgr.current.GetMsg(604);
 				ServerConnectFailed.SetActive(true);
 				ServerNameSend.SetActive(false);

@@ -40,7 +40,7 @@ public class RelicsGetWin : MonoBehaviour
 
     public Sprite GetItemSprite(int index)
     {
-        if (index < 0 || index > MAXITEMCOUNT)
+        if (index < 0 || index >= MAXITEMCOUNT)
         {
             return nullSprite;
         }

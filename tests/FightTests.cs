@@ -302,6 +302,11 @@ public class FightTests : HostTest
         Assert.Equal(1f, Time.timeScale);
         Assert.Equal(2, Find("Weapons").transform.childCount);
         Assert.NotNull(Find("Weapon13"));
+        // Entries past the two weapon slots are left out.
+        GameObject rifle = Resources.Load("Weapon/Weapon13") as GameObject;
+        Get<Player>("Player").WeaponSetting(new[] { rifle, rifle, rifle });
+        Commands.Frames(1);
+        Assert.Equal(2, Find("Weapons").transform.childCount);
 
         // Sell empties the slot, and the bag is saved.
         Run("tap I", "call Slot0 OnItemClick", "call Items Sell");

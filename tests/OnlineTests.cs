@@ -231,9 +231,14 @@ public class OnlineTests : HostTest
         Online();
         int sn = Sn;
         Data.SetEvent1Buy();
-        Run("call RankMenu OnClick", "call RankWindow CharacterSave");
+        Run("call RankMenu OnClick");
+        CPacket failed = CPacket.create((short)PROTOCOL.SAVE_USER_REQ);
+        failed.push(0);
+        Get<CRankTitle>("RankTitle").on_recv(failed);
+        Assert.Equal(77, Data.GetCoin());
+        Run("call RankWindow CharacterSave");
         Assert.False(Active("RankBack"));
-        Assert.True(Until(() => Text("SaveCode") != ""));
+        Assert.True(Until(() => Text("SaveCode").Length > 1));
         int code = int.Parse(Text("SaveCode"));
         Assert.Equal(0, Data.GetCoin());
         Wait(8f);
