@@ -14,7 +14,7 @@ public class ColCreateMic : Mic
         if (col.gameObject.layer == (int)SORTING.Wall ||
             col.gameObject.layer == (int)SORTING.Floor)
         {
-            GameObject Obj = Instantiate(CreatePrefab, transform.position, Quaternion.identity) as GameObject;
+            GameObject Obj = Instantiate(CreatePrefab, transform.position, Quaternion.identity);
             // The spawned prefab must have a Mic in itself or a child.
             Obj.GetComponentInChildren<Mic>().SetDamage(GetDamage());
 

@@ -41,7 +41,7 @@ public class ComboManager : MonoBehaviour
         // Combo text starts fully transparent; its alpha later follows the slider value, clamped
         // to 0 to 1, so it fades only in the last second.
         ComboText.color = new Color(1.0f, 1.0f, 1.0f, 0.0f);
-        ComboText2.color = new Color(1.0f, 1.0f, 1.0f, 0.0f); ;
+        ComboText2.color = new Color(1.0f, 1.0f, 1.0f, 0.0f);
     }
 
     /// <summary>

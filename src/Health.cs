@@ -244,7 +244,7 @@ public class Health : MonoBehaviour
             {
                 Destroy(this.transform.parent.gameObject);
             }
-            temp.SetWP(wp); ;
+            temp.SetWP(wp);
         }
         else if (col.tag == "S")
         {

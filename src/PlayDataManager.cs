@@ -512,7 +512,7 @@ public class PlayDataManager : MonoBehaviour
         int t = 0;
         if(data < 20)
         {
-            t = Mathf.RoundToInt((float)data);
+            t = Mathf.RoundToInt(data);
         }
         else if(data < 50)
         {

@@ -80,7 +80,7 @@ public class Player : MonoBehaviour
     {
         if (Key == 0)
         {
-            MoveDirection.x = ((float)(-1));
+            MoveDirection.x = -1;
             transform.localScale = new Vector3(-1f, 1f, 1f);
 
             // The early return keeps a second call in the same frame from reading a zero gap as a
@@ -97,7 +97,7 @@ public class Player : MonoBehaviour
         }
         else if (Key == 1)
         {
-            MoveDirection.x = ((float)(1));
+            MoveDirection.x = 1;
             transform.localScale = new Vector3(1f, 1f, 1f);
 
             if (RDashTimer == Time.time) return;
