@@ -200,9 +200,7 @@ public class Player : MonoBehaviour
             MoveDirection.y = 0.08f - MoveDirection.z;
         }
 
-        float x = 0;
-
-        x = MoveDirection.x * Time.deltaTime * m_fSpeed * DashSpeed;
+        float x = MoveDirection.x * Time.deltaTime * m_fSpeed * DashSpeed;
         ParTrans.Translate(x, MoveDirection.y * Time.deltaTime * 30, 0);
 
         Vector3 pos = ParTrans.position;

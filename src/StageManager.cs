@@ -88,7 +88,7 @@ public class StageManager : MonoBehaviour
     public void CreateMic(Transform trans, int index, Quaternion rot)
     {
         //MicArray의 번호와 transform을 통해서 Mic 프리팹에 위치와 회전을 지정하고 생성(Instantiate)한다.
-        GameObject EnemyGO = Instantiate<GameObject>(MicArray[index], trans.position, rot);
+        Instantiate<GameObject>(MicArray[index], trans.position, rot);
     }
 
     public void CreateMic(Transform trans, int index, Quaternion rot, int _layer, float speed = 1)
@@ -120,10 +120,10 @@ public class StageManager : MonoBehaviour
     public void CreateItemBox()
     {
         // The three stage-end rewards always use fixed x positions on the ground line.
-        var box = Instantiate(StagEndPrefabs[0], new Vector3(1.37f, 0, 0), Quaternion.identity);
-        var box2 = Instantiate(StagEndPrefabs[1], new Vector3(2.614f, 0, 0), Quaternion.identity);
+        Instantiate(StagEndPrefabs[0], new Vector3(1.37f, 0, 0), Quaternion.identity);
+        Instantiate(StagEndPrefabs[1], new Vector3(2.614f, 0, 0), Quaternion.identity);
 
-        var box3 = Instantiate(StagEndPrefabs[2], new Vector3(0.118f, 0, 0), Quaternion.identity);
+        Instantiate(StagEndPrefabs[2], new Vector3(0.118f, 0, 0), Quaternion.identity);
     }
 
     public void CreateEatItem(Transform trans,int index, int data)
@@ -206,8 +206,8 @@ public class StageManager : MonoBehaviour
         // appears on one stage only.
         if (PlayDataManager.current.GetAdsItemActive())
         {
-            var box = Instantiate(StagEndPrefabs[3], new Vector3(0.9f, 0, 0), Quaternion.identity);
-            var box2 = Instantiate(StagEndPrefabs[3], new Vector3(1.5f, 0, 0), Quaternion.identity);
+            Instantiate(StagEndPrefabs[3], new Vector3(0.9f, 0, 0), Quaternion.identity);
+            Instantiate(StagEndPrefabs[3], new Vector3(1.5f, 0, 0), Quaternion.identity);
             PlayDataManager.current.AdsItemDisable();
         }
     }

@@ -30,12 +30,8 @@ public class TutorialWin : MonoBehaviour {
     }
     public void OnClick()
     {
-        int index;
-
         // Post-increment runs the old step number, so a step never repeats.
-        index = Currentindex++;
-        
-        switch (index)
+        switch (Currentindex++)
         {
             case 0:
                 ClickBtn[0].gameObject.SetActive(true);
