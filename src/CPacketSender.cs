@@ -240,7 +240,7 @@ public static class CPacketSender {
 		send_msg.push (RankMsg);
 		send_msg.push (PlayDataManager.current.GetCoin ());
 		send_msg.push (PlayDataManager.current.GetGem ());
-		send_msg.push ((short)1);
+		send_msg.push (ClientVersion);
 		network_manager.send (send_msg);
 	}
 	// 랭킹 리스트 요청
@@ -300,7 +300,7 @@ public static class CPacketSender {
 		for (int i = 0; i < 6; ++i) {
 			send_msg.push (PlayDataManager.current.GetItemLevel(i));
 		}
-		send_msg.push ((short)1);
+		send_msg.push (ClientVersion);
 		send_msg.push ((byte)((PlayDataManager.current.GetEvent1Buy())?1:0));
 		send_msg.push ((byte)((PlayDataManager.current.GetEvent2Buy())?1:0));
 		send_msg.push ((byte)((PlayDataManager.current.GetRevomeAds())?1:0));

@@ -28,8 +28,7 @@ public class EquipBtn: MonoBehaviour {
         itemWindow = _itemWindow;
         EquipNum = index;
         int Level = PlayDataManager.current.GetItemLevel(EquipNum);
-        // 60 matches ItemUpgrade.UpgradeMaxlevel; keep both in step.
-        if (Level >= 60)
+        if (Level >= ItemUpgrade.UpgradeMaxlevel)
         {
             BtnText.text = "MAX";
         }
@@ -42,7 +41,7 @@ public class EquipBtn: MonoBehaviour {
     public void PrintUpdate()
     {
         int Level = PlayDataManager.current.GetItemLevel(EquipNum);
-        if(Level >= 60)
+        if(Level >= ItemUpgrade.UpgradeMaxlevel)
         {
             BtnText.text = "MAX";
         }

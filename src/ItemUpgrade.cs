@@ -11,7 +11,7 @@ public class ItemUpgrade : MonoBehaviour {
     /// <summary>
     /// Levels at or above this show "MAX" and refuse further upgrades.
     /// </summary>
-    const int UpgradeMaxlevel = 60;
+    public const int UpgradeMaxlevel = 60;
 
     public EquipBtn[] EquipArray;
 

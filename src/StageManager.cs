@@ -121,9 +121,9 @@ public class StageManager : MonoBehaviour
     {
         // The three stage-end rewards always use fixed x positions on the ground line.
         Instantiate(StagEndPrefabs[0], new Vector3(1.37f, 0, 0), Quaternion.identity);
-        Instantiate(StagEndPrefabs[1], new Vector3(2.614f, 0, 0), Quaternion.identity);
+        Instantiate(StagEndPrefabs[1], new Vector3(GlobalData.MapMax, 0, 0), Quaternion.identity);
 
-        Instantiate(StagEndPrefabs[2], new Vector3(0.118f, 0, 0), Quaternion.identity);
+        Instantiate(StagEndPrefabs[2], new Vector3(GlobalData.MapMin, 0, 0), Quaternion.identity);
     }
 
     public void CreateEatItem(Transform trans,int index, int data)
