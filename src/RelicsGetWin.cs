@@ -60,7 +60,7 @@ public class RelicsGetWin : MonoBehaviour
     /// </summary>
     private int GetClassDrop()
     {
-        List<int> List = new List<int>();
+        List<int> DropList = new List<int>();
         int rand = Random.Range(0, 1000);
         int DropClass = 0;
 
@@ -87,11 +87,11 @@ public class RelicsGetWin : MonoBehaviour
         {
             if(GetClass(i) == DropClass)
             {
-                List.Add(i);
+                DropList.Add(i);
             }
         }
 
-        return List[(Random.Range(0, List.Count))];
+        return DropList[(Random.Range(0, DropList.Count))];
     }
     
     /// <summary>
@@ -100,7 +100,7 @@ public class RelicsGetWin : MonoBehaviour
     /// </summary>
     private int GetGoodClassDrop()
     {
-        List<int> List = new List<int>();
+        List<int> DropList = new List<int>();
         int rand = Random.Range(0, 1000);
         int DropClass = 1;
 
@@ -121,11 +121,11 @@ public class RelicsGetWin : MonoBehaviour
         {
             if (GetClass(i) == DropClass)
             {
-                List.Add(i);
+                DropList.Add(i);
             }
         }
 
-        return List[(Random.Range(0, List.Count))];
+        return DropList[(Random.Range(0, DropList.Count))];
     }
 
     /// <summary>

@@ -68,15 +68,15 @@ public class StageManager : MonoBehaviour
     public void CreateDamageText(string damage, Transform pos)
     {
         // 로드
-        GameObject DropBox = Instantiate<GameObject>(DamageText, pos.position, Quaternion.identity);
-        DropBox.GetComponent<DamageText>().SetText(damage);
+        GameObject TextGO = Instantiate<GameObject>(DamageText, pos.position, Quaternion.identity);
+        TextGO.GetComponent<DamageText>().SetText(damage);
     }
 
     public void CreateDamageText(string damage, Transform pos, Color color)
     {
         // 로드
-        GameObject DropBox = Instantiate<GameObject>(DamageText, pos.position, Quaternion.identity);
-        DropBox.GetComponent<DamageText>().SetText(damage,color);
+        GameObject TextGO = Instantiate<GameObject>(DamageText, pos.position, Quaternion.identity);
+        TextGO.GetComponent<DamageText>().SetText(damage,color);
     }
 
 
@@ -94,27 +94,27 @@ public class StageManager : MonoBehaviour
     public void CreateMic(Transform trans, int index, Quaternion rot, int _layer, float speed = 1)
     {
         //MicArray의 번호와 transform을 통해서 Mic 프리팹에 위치와 회전을 지정하고 생성(Instantiate)한다.
-        GameObject EnemyGO = Instantiate<GameObject>(MicArray[index], trans.position, rot);
+        GameObject MicGO = Instantiate<GameObject>(MicArray[index], trans.position, rot);
 
         // Speed and layer are set on the child's Bullet object, not on the spawned root.
-        Bullet mic = EnemyGO.GetComponentInChildren<Bullet>();
-        mic.SetSpeed(speed);
-        mic.gameObject.layer = _layer;
+        Bullet bullet = MicGO.GetComponentInChildren<Bullet>();
+        bullet.SetSpeed(speed);
+        bullet.gameObject.layer = _layer;
     }
 
     public void CreateMic(Transform trans, int index, Quaternion rot, int _layer, float speed = 1, float dam = 1)
     {
         //MicArray의 번호와 transform을 통해서 Mic 프리팹에 위치와 회전을 지정하고 생성(Instantiate)한다.
-        GameObject EnemyGO = Instantiate<GameObject>(MicArray[index], trans.position, rot);
+        GameObject MicGO = Instantiate<GameObject>(MicArray[index], trans.position, rot);
 
-        Bullet mic = EnemyGO.GetComponentInChildren<Bullet>();
-        mic.SetSpeed(speed);
-        mic.gameObject.layer = _layer;
+        Bullet bullet = MicGO.GetComponentInChildren<Bullet>();
+        bullet.SetSpeed(speed);
+        bullet.gameObject.layer = _layer;
 
         // Damage is set through the Mic component, which is separate from the Bullet that takes
         // the speed.
-        Mic mic_ = EnemyGO.GetComponentInChildren<Mic>();
-        mic_.SetDamage(dam);
+        Mic mic = MicGO.GetComponentInChildren<Mic>();
+        mic.SetDamage(dam);
     }
 
     public void CreateItemBox()
@@ -129,11 +129,11 @@ public class StageManager : MonoBehaviour
     public void CreateEatItem(Transform trans,int index, int data)
     {
         // The size grows 0.01 per point on x and y only. For example, data 30 gives 1.0, 1.0, 0.7.
-        GameObject EnemyGO = Instantiate<GameObject>(EatItemArray[index], trans.position, Quaternion.identity);
+        GameObject ItemGO = Instantiate<GameObject>(EatItemArray[index], trans.position, Quaternion.identity);
         float size = data * 0.01f;
-        EnemyGO.transform.localScale = new Vector3(0.7f + size, 0.7f + size, 0.7f);
+        ItemGO.transform.localScale = new Vector3(0.7f + size, 0.7f + size, 0.7f);
 
-        EnemyGO.GetComponent<EatItem>().SetPoint(data);
+        ItemGO.GetComponent<EatItem>().SetPoint(data);
     }
 
     void Awake()
@@ -175,12 +175,12 @@ public class StageManager : MonoBehaviour
 
         PlayDataManager.current.SetStageNum(StageNum);
 
-        int num = StageNum;
+        int prefabNum = StageNum;
         // From stage 12 on, the layout is picked at random from Stage0 to Stage12 (the int Range
         // excludes 13), and the title counts from 12, so stage 12 reads "STAGE 2-0".
         if (StageNum >= 12)
         {
-            num = UnityEngine.Random.Range(0, 13);
+            prefabNum = UnityEngine.Random.Range(0, 13);
             StageText.text = "STAGE 2-" + (StageNum - 12);
         }
         else
@@ -192,12 +192,12 @@ public class StageManager : MonoBehaviour
         // random layout and the "STAGE 2-" title with Stage0 and "TUTORIAL".
         if (StageNum == 1000)
         {
-            num = 0;
+            prefabNum = 0;
             StageText.text = "TUTORIAL";
         }
 
         // 스테이지
-        StageObject = Resources.Load("Stage/Stage" + num) as GameObject;
+        StageObject = Resources.Load("Stage/Stage" + prefabNum) as GameObject;
         StageObject = Instantiate<GameObject>(StageObject);
 
         StartDataSetting(StageNum);
@@ -542,7 +542,7 @@ public class StageManager : MonoBehaviour
     {
         // The boss level uses its own curve. Stage 11 gives 1 + 11 / 4 = 3. From stage 12 it is 1
         // + (stage - 10) / 3, so stage 12 gives 1 and stage 13 gives 2.
-        int num = 1 + StageNum / 4;
+        int level = 1 + StageNum / 4;
         // Beating the tutorial boss resets the saved stage to -1 and the story to step 1, then
         // shows the loading object, before the level-0 boss is created.
         if (StageNum == 1000)
@@ -550,55 +550,55 @@ public class StageManager : MonoBehaviour
             PlayDataManager.current.SetStageNum(-1);
             PlayDataManager.current.SetStoryFlow(1);
             LoadingSceneObj.SetActive(true);
-            num = 0;
+            level = 0;
         }
         else if (StageNum >= 12)
         {
-            num = 1 + (StageNum - 10) / 3;
+            level = 1 + (StageNum - 10) / 3;
         }
 
         GameObject boss;
         switch (StageNum)
         {
             case 0:
-                boss = GetEnemyBossData(EnemyType.SLUG, num);
+                boss = GetEnemyBossData(EnemyType.SLUG, level);
                 break;
             case 1:
-                boss = GetEnemyBossData(EnemyType.BLUEHEAD, num);
+                boss = GetEnemyBossData(EnemyType.BLUEHEAD, level);
                 break;
             case 2:
-                boss = GetEnemyBossData(EnemyType.FROG, num);
+                boss = GetEnemyBossData(EnemyType.FROG, level);
                 break;
             case 3:
-                boss = GetEnemyBossData(EnemyType.SLIME, num);
+                boss = GetEnemyBossData(EnemyType.SLIME, level);
                 break;
             case 4:
-                boss = GetEnemyBossData(EnemyType.BEE, num);
+                boss = GetEnemyBossData(EnemyType.BEE, level);
                 break;
             case 5:
-                boss = GetEnemyBossData(EnemyType.OPOSSUM, num);
+                boss = GetEnemyBossData(EnemyType.OPOSSUM, level);
                 break;
             case 6:
-                boss = GetEnemyBossData(EnemyType.ALIEN, num);
+                boss = GetEnemyBossData(EnemyType.ALIEN, level);
                 break;
             case 7:
-                boss = GetEnemyBossData(EnemyType.EAGLE, num);
+                boss = GetEnemyBossData(EnemyType.EAGLE, level);
                 break;
             case 8:
-                boss = GetEnemyBossData(EnemyType.SKELETON, num);
+                boss = GetEnemyBossData(EnemyType.SKELETON, level);
                 break;
             case 9:
-                boss = GetEnemyBossData(EnemyType.DUCK, num);
+                boss = GetEnemyBossData(EnemyType.DUCK, level);
                 break;
             case 10:
-                boss = GetEnemyBossData(EnemyType.GHOST, num);
+                boss = GetEnemyBossData(EnemyType.GHOST, level);
                 break;
             case 11:
-                boss = GetEnemyBossData(EnemyType.SQUIRREL, num);
+                boss = GetEnemyBossData(EnemyType.SQUIRREL, level);
                 break;
             default:
                 // Past stage 11 the boss type is random over every type before END.
-                boss = GetEnemyBossData((EnemyType)UnityEngine.Random.Range(0,(int)EnemyType.END), num);
+                boss = GetEnemyBossData((EnemyType)UnityEngine.Random.Range(0,(int)EnemyType.END), level);
                 break;
         }
 
@@ -734,18 +734,18 @@ public class StageManager : MonoBehaviour
         // The regular level is 1 + stage / 4, so stage 7 gives 2. From stage 12 it is 1 + (stage -
         // 7) / 3, so stage 12 gives 2 and stage 15 gives 3. The tutorial gives 0, so its enemies
         // get 0 damage and 0 HP from CreateEnemy.
-        int num = 1 + stageIndex / 4;
+        int level = 1 + stageIndex / 4;
 
         if (StageNum == 1000)
         {
-            num = 0;
+            level = 0;
         }else
         if (StageNum >= 12)
         {
-            num = 1 + (stageIndex - 7) / 3;
+            level = 1 + (stageIndex - 7) / 3;
         }
 
-        MonsterList.Add(CreateEnemy(EnemyIndexList[UnityEngine.Random.Range(0, EnemyIndexList.Count)], num));
+        MonsterList.Add(CreateEnemy(EnemyIndexList[UnityEngine.Random.Range(0, EnemyIndexList.Count)], level));
     }
 
     void SpawnStage(int stageIndex)
