@@ -66,14 +66,13 @@ public class RankSendWindow : MonoBehaviour {
 			if (NameRecvCheck) {
 				return;
 			}
-			NameRecvCheck = true;
 			if (OfflineCheck.activeSelf) {
-				NameRecvCheck = false;
 				FailedScoreText.text = LanguageMgr.current.GetMsg(604);
 				ServerConnectFailed.SetActive(true);
 				ServerNameSend.SetActive(false);
 				ServerConnect.SetActive(false);
 			} else {
+				NameRecvCheck = true;
 				CPacketSender.SEND_FIRST_NAME_REQ(NameText.text);
 			}
 		}
